@@ -65,7 +65,7 @@ namespace FennoDor
 		[AccessedThroughProperty("Button7")]
 		private Button _Button7;
 
-		private string pass;
+		internal string pass;
 
 		private static List<WeakReference> __ENCList = new List<WeakReference>();
 
@@ -708,13 +708,11 @@ namespace FennoDor
 					if (Operators.CompareString(text, text2, false) == 0)
 					{
 						// The timer is only started here, so the Form2 tick handler never runs
-						// until a valid, matching password has been accepted. It is not stopped
-						// afterwards, so with an interval of 1000 ms Show is called again every
-						// second.
+						// until a valid, matching password has been accepted. The tick stops it,
+						// so Form2 is shown once, a second later.
 						Timer1.Enabled = true;
 						Label2.Text = "Пароль успешно изменен.";
-						// The accepted password is kept only in this field; nothing in this class
-						// writes it to disk.
+						// The accepted password is kept in this field; Form2 writes it to disk.
 						pass = TextBox2.Text;
 					}
 					else
@@ -731,6 +729,7 @@ namespace FennoDor
 
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
+			Timer1.Enabled = false;
 			My.MyProject.Forms.Form2.Show();
 		}
 

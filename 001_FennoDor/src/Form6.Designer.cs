@@ -125,7 +125,7 @@ namespace FennoDor
             this.Label6.ForeColor = Color.Silver;
             this.Label6.Location = new Point(72, 80);
             this.Label6.Name = "Label6";
-            this.Label6.Size = new Size(316, 13);
+            this.Label6.Size = new Size(316, 16);
             this.Label6.TabIndex = 6;
             this.Label6.Text = "Null";
             this.Label6.TextAlign = ContentAlignment.MiddleCenter;
@@ -133,7 +133,7 @@ namespace FennoDor
             this.Label7.ForeColor = Color.Silver;
             this.Label7.Location = new Point(200, 102);
             this.Label7.Name = "Label7";
-            this.Label7.Size = new Size(188, 13);
+            this.Label7.Size = new Size(188, 16);
             this.Label7.TabIndex = 6;
             this.Label7.Text = "0";
             this.Label7.TextAlign = ContentAlignment.MiddleCenter;
@@ -141,7 +141,7 @@ namespace FennoDor
             this.Label8.ForeColor = Color.Silver;
             this.Label8.Location = new Point(200, 115);
             this.Label8.Name = "Label8";
-            this.Label8.Size = new Size(188, 13);
+            this.Label8.Size = new Size(188, 16);
             this.Label8.TabIndex = 6;
             this.Label8.Text = "0";
             this.Label8.TextAlign = ContentAlignment.MiddleCenter;

@@ -22,7 +22,7 @@ namespace JALDETRO
                 int failures = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.Label3.Text);
                 this.Label3.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(checked(failures + 1));
                 counter = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(counter) + 1d);
-                total = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(total) + global::Microsoft.VisualBasic.Conversion.Val(counter));
+                total = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(total) + 1d);
                 global::System.IO.StreamWriter counterWriter = new global::System.IO.StreamWriter("sys1.cache", false, encoding);
                 counterWriter.Write(counter);
                 counterWriter.Close();
@@ -37,6 +37,9 @@ namespace JALDETRO
             int top = checked(this.Size.Height / 2 - 75);
             this.Panel1.Left = left;
             this.Panel1.Top = top;
+            global::System.IO.StreamWriter counterWriter = new global::System.IO.StreamWriter("sys1.cache", false, global::System.Text.Encoding.GetEncoding(1251));
+            counterWriter.Write("0");
+            counterWriter.Close();
         }
         
         private void Button3_Click(object sender, global::System.EventArgs e) {
