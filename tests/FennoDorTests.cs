@@ -2,7 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FennoDor;
 using Xunit;
-using Forms = FennoDor.My.MyProject;
+using My = FennoDor.My.MyProject;
 
 namespace Tests
 {
@@ -14,7 +14,7 @@ namespace Tests
 
         private static Form1 Start()
         {
-            Form1 form = Forms.Forms.Form1;
+            Form1 form = My.Forms.Form1;
             form.Show();
             return form;
         }
@@ -80,7 +80,7 @@ namespace Tests
         {
             Form1 form = Start();
             Click(form.Button5);
-            Form3 help = Forms.Forms.Form3;
+            Form3 help = My.Forms.Form3;
             Assert.True(help.Visible);
             Assert.False(form.Visible);
             Click(help.Button1);
@@ -95,13 +95,13 @@ namespace Tests
             Form1 form = Start();
             Click(form.Button2);
             Assert.False(form.Visible);
-            Click(Forms.Forms.Form4.Button1);
+            Click(My.Forms.Form4.Button1);
             Assert.True(form.Visible);
             Assert.Equal("abc123", Read("cache.jaldetro"));
             Assert.True(form.Button7.Visible);
 
             Click(form.Button2);
-            Form4 delete = Forms.Forms.Form4;
+            Form4 delete = My.Forms.Form4;
             Click(delete.Button2);
             Assert.True(delete.IsDisposed);
             Assert.True(form.Visible);
@@ -117,7 +117,7 @@ namespace Tests
             Write("sys2.cache", "5");
             Form1 form = Start();
             Click(form.Button6);
-            Form6 info = Forms.Forms.Form6;
+            Form6 info = My.Forms.Form6;
             Assert.False(form.Visible);
             Assert.Equal("abc123", info.Label6.Text);
             Assert.Equal("5", info.Label7.Text);
@@ -136,7 +136,7 @@ namespace Tests
         public void InformationSaysWhenNoPasswordIsSet()
         {
             Click(Start().Button6);
-            Assert.Equal("Пароль не установлен.", Forms.Forms.Form6.Label6.Text);
+            Assert.Equal("Пароль не установлен.", My.Forms.Form6.Label6.Text);
         }
     }
 }
