@@ -80,69 +80,51 @@ namespace FennoDor
 		[DebuggerNonUserCode()]
 		private static void __ENCAddToList(object value)
 		{
-			List<WeakReference> list = __ENCList;
-			checked
+			lock (__ENCList)
 			{
-				lock (list)
+				// Dead entries are only compacted when the list is full, so cleanup cost is
+				// paid once per growth step, not on every add.
+				if (__ENCList.Count == __ENCList.Capacity)
 				{
-					// Dead entries are only compacted when the list is full, so cleanup cost is
-					// paid once per growth step, not on every add.
-					if (__ENCList.Count == __ENCList.Capacity)
+					int index = 0;
+					// Live references slide down in order to the front of the list; everything
+					// past the last live one is then removed and the capacity shrinks to
+					// match.
+					for (int i = 0; i <= __ENCList.Count - 1; i++)
 					{
-						int num = 0;
-						int num2 = unchecked(__ENCList.Count - 1);
-						int num3 = num2;
-						// Live references slide down in order to the front of the list; everything
-						// past the last live one is then removed and the capacity shrinks to
-						// match.
-						for (int i = 0; i <= num3; i++)
+						WeakReference weakReference = __ENCList[i];
+						if (weakReference.IsAlive)
 						{
-							WeakReference weakReference = __ENCList[i];
-							if (weakReference.IsAlive)
+							if (i != index)
 							{
-								if (i != num)
-								{
-									__ENCList[num] = __ENCList[i];
-								}
-								num++;
+								__ENCList[index] = __ENCList[i];
 							}
+							index++;
 						}
-						__ENCList.RemoveRange(num, unchecked(__ENCList.Count - num));
-						__ENCList.Capacity = __ENCList.Count;
 					}
-					// A weak reference is held so this list never keeps a closed form alive.
-					__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+					__ENCList.RemoveRange(index, __ENCList.Count - index);
+					__ENCList.Capacity = __ENCList.Count;
 				}
+				// A weak reference is held so this list never keeps a closed form alive.
+				__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
 			}
 		}
 
 		[DebuggerNonUserCode()]
 		protected override void Dispose(bool disposing)
 		{
-			checked
+			try
 			{
-				try
+				// Owned components are freed only on an explicit dispose, never from the
+				// finaliser path.
+				if (disposing && components != null)
 				{
-					int num;
-					// Owned components are freed only on an explicit dispose, never from the
-					// finaliser path.
-					if (!disposing || components == null)
-					{
-						num = 0;
-					}
-					else
-					{
-						num = 1;
-					}
-					if (num != 0)
-					{
-						components.Dispose();
-					}
+					components.Dispose();
 				}
-				finally
-				{
-					base.Dispose(disposing);
-				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
 			}
 		}
 
@@ -672,7 +654,7 @@ namespace FennoDor
 		{
 			// The masking state is read from the first box alone; the two boxes are always
 			// switched together, so they stay in step as long as only this handler changes them.
-			if (Operators.CompareString(Conversions.ToString(TextBox1.PasswordChar), "*", false) == 0)
+			if (TextBox1.PasswordChar == '*')
 			{
 				// The null character turns masking off and shows the typed text in plain form.
 				TextBox1.PasswordChar = '\0';
@@ -692,38 +674,34 @@ namespace FennoDor
 			// Only the first box's length is checked; since the two entries must match before the
 			// password is taken, this also bounds the second. Strings.Len treats a null text as
 			// length 0, so the check needs no null guard.
-			int num = 0;
-			string text = TextBox1.Text;
-			string text2 = TextBox2.Text;
-			num = Strings.Len(TextBox1.Text);
-			checked
+			string password = TextBox1.Text;
+			string confirmation = TextBox2.Text;
+			int length = Strings.Len(TextBox1.Text);
+			// More than two characters means at least three: "abc" passes, "ab" gets the
+			// too-short message.
+			if (length > 2)
 			{
-				// More than two characters means at least three: "abc" passes, "ab" gets the
-				// too-short message.
-				if (num > 2)
+				// Operators.CompareString with false as the last argument is a case-sensitive,
+				// ordinal comparison, so "Abc" and "abc" do not match. Two empty strings would
+				// compare equal, but the length check above already rejects them.
+				if (Operators.CompareString(password, confirmation, false) == 0)
 				{
-					// Operators.CompareString with false as the last argument is a case-sensitive,
-					// ordinal comparison, so "Abc" and "abc" do not match. Two empty strings would
-					// compare equal, but the length check above already rejects them.
-					if (Operators.CompareString(text, text2, false) == 0)
-					{
-						// The timer is only started here, so the Form2 tick handler never runs
-						// until a valid, matching password has been accepted. The tick stops it,
-						// so Form2 is shown once, a second later.
-						Timer1.Enabled = true;
-						Label2.Text = "Пароль успешно изменен.";
-						// The accepted password is kept in this field; Form2 writes it to disk.
-						pass = TextBox2.Text;
-					}
-					else
-					{
-						Label2.Text = "Пароли не совпадают";
-					}
+					// The timer is only started here, so the Form2 tick handler never runs
+					// until a valid, matching password has been accepted. The tick stops it,
+					// so Form2 is shown once, a second later.
+					Timer1.Enabled = true;
+					Label2.Text = "Пароль успешно изменен.";
+					// The accepted password is kept in this field; Form2 writes it to disk.
+					pass = TextBox2.Text;
 				}
 				else
 				{
-					Label2.Text = "Этот пароль недостаточно длинный.";
+					Label2.Text = "Пароли не совпадают";
 				}
+			}
+			else
+			{
+				Label2.Text = "Этот пароль недостаточно длинный.";
 			}
 		}
 
@@ -773,16 +751,15 @@ namespace FennoDor
 
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			string text = null;
 			// This runs on Load, so a missing or unreadable cache.jaldetro makes the constructor of
 			// StreamReader throw, and the screen fails to load. The file is read as Windows-1251
 			// text.
 			StreamReader streamReader = new StreamReader("cache.jaldetro", Encoding.GetEncoding(1251));
-			text = streamReader.ReadToEnd();
+			string password = streamReader.ReadToEnd();
 			streamReader.Close();
 			// The launch button is hidden only for an exactly empty file; any other content, even
 			// whitespace, counts as a saved password and keeps it visible.
-			if (Operators.CompareString(text, "", false) == 0)
+			if (Operators.CompareString(password, "", false) == 0)
 			{
 				Button7.Visible = false;
 			}
