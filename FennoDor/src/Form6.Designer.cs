@@ -426,25 +426,25 @@ namespace FennoDor
 
         private void Form6_Load(object sender, EventArgs e)
         {
-            string a, b, c;
+            string password, sessionFailures, totalFailures;
             var sr1 = new System.IO.StreamReader("cache.jaldetro", System.Text.Encoding.GetEncoding(1251));
-            a = sr1.ReadToEnd();
+            password = sr1.ReadToEnd();
             sr1.Close();
             var sr2 = new System.IO.StreamReader("sys1.cache", System.Text.Encoding.GetEncoding(1251));
-            b = sr2.ReadToEnd();
+            sessionFailures = sr2.ReadToEnd();
             sr2.Close();
             var sr3 = new System.IO.StreamReader("sys2.cache", System.Text.Encoding.GetEncoding(1251));
-            c = sr3.ReadToEnd();
+            totalFailures = sr3.ReadToEnd();
             sr3.Close();
-            Label8.Text = b;
-            Label7.Text = c;
-            if (string.Compare(a, "", false) == 0)
+            Label8.Text = sessionFailures;
+            Label7.Text = totalFailures;
+            if (string.Compare(password, "", false) == 0)
             {
                 Label6.Text = "Пароль не установлен.";
             }
             else
             {
-                Label6.Text = a;
+                Label6.Text = password;
             }
         }
 
